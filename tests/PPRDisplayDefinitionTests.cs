@@ -34,9 +34,9 @@ namespace com.quavanex.pprgenericws.pprvisualdef
 		public void getAttVisualDefReturnsTheAttributeWithItsLocationOrNull()
 		{
 			PPRDisplayDefinition displayDef = newTwoPageDefinition();
-			AttVisualDef found = displayDef.getAttVisualDef("b2");
-			Assert.Equal("b2", found.getAttributeDefId());
-			assertLocation(found.getLocation(), 1, 1, 1);
+			AttVisualDef found = displayDef.getAttVisualDef("b3");
+			Assert.Equal("b3", found.getAttributeDefId());
+			assertLocation(found.getLocation(), 1, 1, 2);
 			Assert.Null(displayDef.getAttVisualDef("zz"));
 			Assert.Null(new PPRDisplayDefinition().getAttVisualDef("b2"));
 		}
@@ -68,7 +68,7 @@ namespace com.quavanex.pprgenericws.pprvisualdef
 		public void xmlStringReadsBackToTheSameDefinition()
 		{
 			PPRDisplayDefinition displayDef = newTwoPageDefinition();
-			displayDef.getAttVisualDef("b3");
+			displayDef.getAttVisualDef("a2");
 			string xml = displayDef.getXml(false);
 			PPRDisplayDefinition readDef = PPRDisplayDefinition.readFromXmlString(xml);
 			Assert.Equal(xml, readDef.getXml(false));
