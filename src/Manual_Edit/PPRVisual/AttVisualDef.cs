@@ -22,7 +22,7 @@ namespace com.quavanex.pprgenericws.pprvisualdef
 		private AttributeLocation _Location;
 		
 		public AttVisualDef() : 
-				this(((string)(null)), -1, true)
+				this(null, -1, true)
 		{
 		}
 		
