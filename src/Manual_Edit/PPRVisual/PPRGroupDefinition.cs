@@ -38,9 +38,9 @@ namespace com.quavanex.pprgenericws.pprvisualdef
 			this._AttVisualDefinitions = iAttVisualDefinitions;
 			if ((this._AttVisualDefinitions != null))
 			{
-				for (int g = 0; (g < this._AttVisualDefinitions.Length); g++)
+				for (int attIndex = 0; (attIndex < this._AttVisualDefinitions.Length); attIndex++)
 				{
-					this._AttVisualDefinitions[g].getLocation().setAttIndex(g);
+					this._AttVisualDefinitions[attIndex].getLocation().setAttIndex(attIndex);
 				}
 			}
 		}
