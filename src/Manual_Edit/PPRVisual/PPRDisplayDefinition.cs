@@ -90,17 +90,17 @@ namespace com.quavanex.pprgenericws.pprvisualdef
 		public virtual AttVisualDef getAttVisualDef(string iAttributeDefID)
 		{
 			AttVisualDef retAttDef = null;
-			IntHolder groupIndexS = new IntHolder();
-			groupIndexS.value = -1;
-			IntHolder attIndexS = new IntHolder();
-			attIndexS.value = -1;
+			IntHolder groupIndexH = new IntHolder();
+			groupIndexH.value = -1;
+			IntHolder attIndexH = new IntHolder();
+			attIndexH.value = -1;
 			for (int pageIndex = 0; (pageIndex 
 						< this._Pages.Length); pageIndex++)
 			{
-				retAttDef = this._Pages[pageIndex].findAttVisualDef(iAttributeDefID, groupIndexS, attIndexS);
+				retAttDef = this._Pages[pageIndex].findAttVisualDef(iAttributeDefID, groupIndexH, attIndexH);
 				if ((retAttDef != null))
 				{
-					retAttDef.updateLocation(pageIndex, groupIndexS.getValue(), attIndexS.getValue());
+					retAttDef.updateLocation(pageIndex, groupIndexH.getValue(), attIndexH.getValue());
 					return retAttDef;
 				}
 			}
